@@ -2,10 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using FL.Lite;
+using JALDERO.Lite;
 using JALDERO.Store.Entity;
-using FL.DBModule;
-using FL.Bussiness;
+using JALDERO.DBModule;
+using JALDERO.Bussiness;
 
 namespace JALDERO.Store.Entity
 {

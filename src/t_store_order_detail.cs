@@ -1,7 +1,7 @@
 using System;
-using FL.Lite;
-using FL.DBModule;
-using FL.Bussiness;
+using JALDERO.Lite;
+using JALDERO.DBModule;
+using JALDERO.Bussiness;
 
 namespace JALDERO.Store.Entity
 {

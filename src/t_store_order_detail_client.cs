@@ -1,5 +1,5 @@
 using System;
-using FL.Lite;
+using JALDERO.Lite;
 
 namespace JALDERO.Store.Entity
 {

@@ -1,8 +1,8 @@
 using System;
-using FL.Lite;
+using JALDERO.Lite;
 using JALDERO.Store.Entity;
-using FL.DBModule;
-using FL.Bussiness;
+using JALDERO.DBModule;
+using JALDERO.Bussiness;
 
 namespace JALDERO.Store.Entity
 {
