@@ -47,7 +47,7 @@ namespace JALDERO.Store.Entity.Tests
             Assert.Equal(25.00m, orders[0].pro_amount);
             Assert.Equal(new DateTime(2026, 12, 1, 10, 0, 0), orders[0].order_date);
             Assert.Equal(3, orders[0].total_ord);
-            Assert.Equal("Milk Powder", bll.GetEntityByCondition<t_store_order_detail>("order_id='" + orders[0].id + "' and sort=1").goods_sku_name);
+            Assert.Equal("Milk Powder", bll.GetEntityByCondition<t_store_order_detail>("order_id='" + orders[0].id + "'").goods_sku_name);
         }
 
         [Fact]
