@@ -48,7 +48,7 @@ namespace JALDERO.Store.Entity
         /// Holds whatever the caller assigns. Nothing in this class fills it, so it stays null
         /// until set.
         /// </summary>
-        private t_store_date_car _dataCar ;
+        private t_store_date_car _date_car ;
         /// <summary>
         /// Backs wrap_type, which carries no Column attribute, unlike the other properties here.
         /// </summary>
@@ -81,8 +81,8 @@ namespace JALDERO.Store.Entity
         public t_store_date_car date_car {
             // Returns the stored reference as is, with no database access, unlike date_car on
             // t_store_order_logistics.
-            get { return _dataCar; }
-            set { _dataCar = value; }
+            get { return _date_car; }
+            set { _date_car = value; }
         }
 		/// <summary>
 		/// Gets or sets source_code
