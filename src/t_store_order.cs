@@ -274,8 +274,7 @@ namespace JALDERO.Store.Entity
                 // Doubling single quotes keeps an order number containing ' from breaking the
                 // literal, and ?? turns a null order_no into an empty match. A new query runs on
                 // every read.
-                t_store_order_logistics  logis = bll.GetEntityByCondition<t_store_order_logistics>("source_order_code='" + (order_no ?? "").Replace("'", "''") + "'");
-                return logis;
+                return bll.GetEntityByCondition<t_store_order_logistics>("source_order_code='" + (order_no ?? "").Replace("'", "''") + "'");
             }
 
         }

@@ -79,8 +79,7 @@ namespace JALDERO.Store.Entity
                 // The company Guid is written into the condition in its default string form.
                 string where ="logistics_company_id = '"+company.id+"'";
                 // May also be null when the company exists but has no t_store_date_car row.
-                t_store_date_car car =bus.GetEntityByCondition<t_store_date_car>(where);
-                return car;
+                return bus.GetEntityByCondition<t_store_date_car>(where);
             }
             
         }

@@ -64,8 +64,7 @@ namespace JALDERO.Store.Entity
                 BaseBussnies bll = new BaseBussnies();
                 // The Guid is formatted in its default hyphenated form and quoted into the filter
                 // text, so order_id must match that form.
-                var list = bll.GetEntitys<t_store_pda_order_detail>("order_id='" + this.id + "'");
-                return list;
+                return bll.GetEntitys<t_store_pda_order_detail>("order_id='" + this.id + "'");
             }
         }
     }
