@@ -186,14 +186,14 @@ namespace JALDERO.Store.Entity
         {
             get
             {
-                decimal  net_weight = new decimal(0);
+                decimal  net_weight = 0m;
                 if (ProductList != null)
                 {
                     foreach (t_store_order_detail detail in ProductList)
                     {
                         // Per-line weight times quantity, e.g. "1.5kg" x 4 = 6.0. An empty weight
                         // counts as 0.
-                        net_weight +=  isNull(detail.store_goods.net_weight, new decimal(0)) * detail.amount;
+                        net_weight +=  isNull(detail.store_goods.net_weight, 0m) * detail.amount;
                     }
                 }
                 return net_weight;

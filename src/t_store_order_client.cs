@@ -251,7 +251,7 @@ namespace JALDERO.Store.Entity
         {
             get
             {
-                decimal net_weight = new decimal(0);
+                decimal net_weight = 0m;
                 if (ProductList != null)
                 {
                     foreach (t_store_order_detail_client detail in ProductList)
@@ -259,7 +259,7 @@ namespace JALDERO.Store.Entity
                         // A line with empty net_weight adds 0. Non-numeric text makes
                         // Convert.ToDecimal throw, and a line without store_goods throws too.
                         // Example: lines (0.5, amount 2) and (1.0, amount 1) give 2.0.
-                        net_weight +=  isNull(detail.store_goods.net_weight,new decimal(0)) * detail.amount;
+                        net_weight +=  isNull(detail.store_goods.net_weight,0m) * detail.amount;
                     }
                 }
                 return net_weight;
